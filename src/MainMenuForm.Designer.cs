@@ -124,6 +124,7 @@ namespace SellaLor
             this.eLearningButton.Text = "eLearning";
             this.eLearningButton.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.eLearningButton.UseVisualStyleBackColor = false;
+            this.eLearningButton.Click += new System.EventHandler(this.QuizButton_Click);
             // 
             // ResearchProjectButton
             // 

@@ -114,6 +114,14 @@ namespace SellaLor.Tests
         }
 
         [Fact]
+        public void ELearningOpensTheFirstQuestionAndItsHomeButtonLeadsBack()
+        {
+            QuestionForm1 question = Click<QuestionForm1>(Shown<MainMenuForm>(), "eLearningButton");
+            Assert.Equal("Prima intrebare", question.Text);
+            Click<MainMenuForm>(question, "MainMenuButton");
+        }
+
+        [Fact]
         public void InteractiveMenuOpensFromTheMainMenuAndItsBackArrowLeadsBack()
         {
             InteractiveMainMenu interactive = Click<InteractiveMainMenu>(Shown<MainMenuForm>(), "AvatarButton");
