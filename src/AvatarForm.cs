@@ -36,6 +36,7 @@ namespace SellaLor
             var background = SellaLor.Properties.Resources.face2;
             // The picture box is given the image here and again at the end. The same object is
             // drawn on in between, so both assignments point at the finished picture.
+            pictureBox1.BackgroundImage?.Dispose();
             pictureBox1.BackgroundImage = background;
             Graphics graph = Graphics.FromImage(background);
             // The tone flag is set before the features are drawn. None of the drawing below reads
@@ -90,6 +91,7 @@ namespace SellaLor
                 // The second brow sits 10 px lower than the first (-50 against -60).
                 graph.DrawImage(eyeBrow2, background.Width / 2 - 64, background.Height / 2 - 50);
             }
+            graph.Dispose();
             pictureBox1.BackgroundImage = background;
         }
 
@@ -101,6 +103,7 @@ namespace SellaLor
         {
             SkinTone2IsSelected = false;
             var background = Resources.face1;
+            pictureBox1.BackgroundImage?.Dispose();
             pictureBox1.BackgroundImage = background;
             Graphics graph = Graphics.FromImage(background);
             SkinTone1IsSelected = true;
@@ -144,6 +147,7 @@ namespace SellaLor
                 var eyeBrow2 = SellaLor.Properties.Resources.imageedit_41_2099063873;
                 graph.DrawImage(eyeBrow2, background.Width / 2 - 64, background.Height / 2 - 50);
             }
+            graph.Dispose();
             pictureBox1.BackgroundImage = background;
         }
 
@@ -204,6 +208,8 @@ namespace SellaLor
                 var eyeBrow2 = SellaLor.Properties.Resources.imageedit_41_2099063873;
                 graph.DrawImage(eyeBrow2, tone.Width / 2 - 64, tone.Height / 2 - 50);
             }
+            graph.Dispose();
+            pictureBox1.BackgroundImage?.Dispose();
             pictureBox1.BackgroundImage = tone;
             // The two eye flags are cleared and set as a pair, so at most one eye colour is ever
             // redrawn. Both are false until an eye button is pressed, and then no eyes are drawn.
@@ -259,6 +265,8 @@ namespace SellaLor
                 var eyeBrow2 = SellaLor.Properties.Resources.imageedit_41_2099063873;
                 graph.DrawImage(eyeBrow2, tone.Width / 2 - 64, tone.Height / 2 - 50);
             }
+            graph.Dispose();
+            pictureBox1.BackgroundImage?.Dispose();
             pictureBox1.BackgroundImage = tone;
             BrownEyesAreSelected = false;
             BlueEyesAreSelected = true;
@@ -334,6 +342,8 @@ namespace SellaLor
             }
             var nose1 = SellaLor.Properties.Resources.nose1;
             graph.DrawImage(nose1, tone.Width / 2 - 18, tone.Height / 2);
+            graph.Dispose();
+            pictureBox1.BackgroundImage?.Dispose();
             pictureBox1.BackgroundImage = tone;
             // The nose flags are kept mutually exclusive so that a later redraw paints only one
             // nose.
@@ -389,6 +399,8 @@ namespace SellaLor
             }
             var nose2 = SellaLor.Properties.Resources.nose2;
             graph.DrawImage(nose2, tone.Width / 2 - 18, tone.Height / 2);
+            graph.Dispose();
+            pictureBox1.BackgroundImage?.Dispose();
             pictureBox1.BackgroundImage = tone;
             Nose1Selected = false;
             Nose2Selected = true;
@@ -447,6 +459,8 @@ namespace SellaLor
             }
             var mouth1 = SellaLor.Properties.Resources.mouth1;
             graph.DrawImage(mouth1, (tone.Width / 2 - 128), tone.Height / 2 + 50);
+            graph.Dispose();
+            pictureBox1.BackgroundImage?.Dispose();
             pictureBox1.BackgroundImage = tone;
             Mouth1Selected = true;
             Mouth2Selected = false;
@@ -500,6 +514,8 @@ namespace SellaLor
             }
             var mouth2 = SellaLor.Properties.Resources.imageedit_43_4063987429;
             graph.DrawImage(mouth2, (tone.Width / 2 - 40), tone.Height / 2 + 40);
+            graph.Dispose();
+            pictureBox1.BackgroundImage?.Dispose();
             pictureBox1.BackgroundImage = tone;
             Mouth1Selected = false;
             Mouth2Selected = true;
@@ -552,6 +568,8 @@ namespace SellaLor
             }
             var eyeBrow1 = SellaLor.Properties.Resources.eyeBrow1;
             graph.DrawImage(eyeBrow1, tone.Width / 2 - 64, tone.Height / 2 - 60);
+            graph.Dispose();
+            pictureBox1.BackgroundImage?.Dispose();
             pictureBox1.BackgroundImage = tone;
             EyeBrow1IsSelected = true;
             EyeBrow2IsSelected = false;
@@ -604,6 +622,8 @@ namespace SellaLor
             }
             var eyeBrow2 = SellaLor.Properties.Resources.imageedit_41_2099063873;
             graph.DrawImage(eyeBrow2, tone.Width / 2 - 64, tone.Height / 2 - 50);
+            graph.Dispose();
+            pictureBox1.BackgroundImage?.Dispose();
             pictureBox1.BackgroundImage = tone;
             EyeBrow1IsSelected = false;
             // Only one brow flag stays true, so the next redraw from any handler paints just this

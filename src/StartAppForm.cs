@@ -36,6 +36,7 @@ namespace SellaLor
             // empty.
             Bitmap frameImg = (Bitmap)Resources.ResourceManager.GetObject(frames[currFrame]);
 
+            frameImage.Image?.Dispose();
             frameImage.Image = frameImg;
         }
         /// <summary>
