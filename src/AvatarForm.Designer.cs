@@ -94,7 +94,7 @@ namespace SellaLor
             // EyeBrowButton2
             // 
             this.EyeBrowButton2.BackColor = System.Drawing.Color.Transparent;
-            this.EyeBrowButton2.BackgroundImage = global::SellaLor.Properties.Resources.imageedit_41_2099063873;
+            this.EyeBrowButton2.BackgroundImage = global::SellaLor.Properties.Resources.eyeBrow2;
             this.EyeBrowButton2.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
             this.EyeBrowButton2.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.EyeBrowButton2.Location = new System.Drawing.Point(182, 303);

@@ -77,7 +77,7 @@ namespace SellaLor
             }
             if (Mouth2Selected == true)
             {
-                var mouth2 = SellaLor.Properties.Resources.imageedit_43_4063987429;
+                var mouth2 = SellaLor.Properties.Resources.mouth2OnFace;
                 graph.DrawImage(mouth2, background.Width / 2 - 40, background.Height / 2 + 40);
             }
             if (EyeBrow1IsSelected == true)
@@ -87,7 +87,7 @@ namespace SellaLor
             }
             if (EyeBrow2IsSelected == true)
             {
-                var eyeBrow2= SellaLor.Properties.Resources.imageedit_41_2099063873;
+                var eyeBrow2= SellaLor.Properties.Resources.eyeBrow2;
                 // The second brow sits 10 px lower than the first (-50 against -60).
                 graph.DrawImage(eyeBrow2, background.Width / 2 - 64, background.Height / 2 - 50);
             }
@@ -134,7 +134,7 @@ namespace SellaLor
                 graph.DrawImage(mouth1, background.Width / 2 - 128, background.Height / 2 + 50);
             }
             if (Mouth2Selected == true) {
-                var mouth2 = SellaLor.Properties.Resources.imageedit_43_4063987429;
+                var mouth2 = SellaLor.Properties.Resources.mouth2OnFace;
                 graph.DrawImage(mouth2, background.Width / 2 - 40, background.Height / 2 + 40);
             }
             if (EyeBrow1IsSelected == true)
@@ -144,7 +144,7 @@ namespace SellaLor
             }
             if (EyeBrow2IsSelected == true)
             {
-                var eyeBrow2 = SellaLor.Properties.Resources.imageedit_41_2099063873;
+                var eyeBrow2 = SellaLor.Properties.Resources.eyeBrow2;
                 graph.DrawImage(eyeBrow2, background.Width / 2 - 64, background.Height / 2 - 50);
             }
             graph.Dispose();
@@ -195,7 +195,7 @@ namespace SellaLor
             }
             if (Mouth2Selected == true)
             {
-                var mouth2 = SellaLor.Properties.Resources.imageedit_43_4063987429;
+                var mouth2 = SellaLor.Properties.Resources.mouth2OnFace;
                 graph.DrawImage(mouth2, tone.Width / 2 - 40, tone.Height / 2 + 40);
             }
             if (EyeBrow1IsSelected == true)
@@ -205,7 +205,7 @@ namespace SellaLor
             }
             if (EyeBrow2IsSelected == true)
             {
-                var eyeBrow2 = SellaLor.Properties.Resources.imageedit_41_2099063873;
+                var eyeBrow2 = SellaLor.Properties.Resources.eyeBrow2;
                 graph.DrawImage(eyeBrow2, tone.Width / 2 - 64, tone.Height / 2 - 50);
             }
             graph.Dispose();
@@ -252,7 +252,7 @@ namespace SellaLor
             }
             if(Mouth2Selected == true)
             {
-                var mouth2 = SellaLor.Properties.Resources.imageedit_43_4063987429;
+                var mouth2 = SellaLor.Properties.Resources.mouth2OnFace;
                 graph.DrawImage(mouth2, tone.Width / 2 - 40, tone.Height / 2 + 40);
             }
             if (EyeBrow1IsSelected == true)
@@ -262,7 +262,7 @@ namespace SellaLor
             }
             if (EyeBrow2IsSelected == true)
             {
-                var eyeBrow2 = SellaLor.Properties.Resources.imageedit_41_2099063873;
+                var eyeBrow2 = SellaLor.Properties.Resources.eyeBrow2;
                 graph.DrawImage(eyeBrow2, tone.Width / 2 - 64, tone.Height / 2 - 50);
             }
             graph.Dispose();
@@ -327,7 +327,7 @@ namespace SellaLor
             }
             if (Mouth2Selected == true)
             {
-                var mouth2 = SellaLor.Properties.Resources.imageedit_43_4063987429;
+                var mouth2 = SellaLor.Properties.Resources.mouth2OnFace;
                 graph.DrawImage(mouth2, tone.Width / 2 - 40, tone.Height / 2 + 40);
             }
             if (EyeBrow1IsSelected == true)
@@ -337,7 +337,7 @@ namespace SellaLor
             }
             if (EyeBrow2IsSelected == true)
             {
-                var eyeBrow2 = SellaLor.Properties.Resources.imageedit_41_2099063873;
+                var eyeBrow2 = SellaLor.Properties.Resources.eyeBrow2;
                 graph.DrawImage(eyeBrow2, tone.Width / 2 - 64, tone.Height / 2 - 50);
             }
             var nose1 = SellaLor.Properties.Resources.nose1;
@@ -384,7 +384,7 @@ namespace SellaLor
             }
             if (Mouth2Selected == true)
             {
-                var mouth2 = SellaLor.Properties.Resources.imageedit_43_4063987429;
+                var mouth2 = SellaLor.Properties.Resources.mouth2OnFace;
                 graph.DrawImage(mouth2, tone.Width / 2 - 40, tone.Height / 2 + 40);
             }
             if (EyeBrow1IsSelected == true)
@@ -394,7 +394,7 @@ namespace SellaLor
             }
             if (EyeBrow2IsSelected == true)
             {
-                var eyeBrow2 = SellaLor.Properties.Resources.imageedit_41_2099063873;
+                var eyeBrow2 = SellaLor.Properties.Resources.eyeBrow2;
                 graph.DrawImage(eyeBrow2, tone.Width / 2 - 64, tone.Height / 2 - 50);
             }
             var nose2 = SellaLor.Properties.Resources.nose2;
@@ -454,7 +454,7 @@ namespace SellaLor
             }
             if (EyeBrow2IsSelected == true)
             {
-                var eyeBrow2 = SellaLor.Properties.Resources.imageedit_41_2099063873;
+                var eyeBrow2 = SellaLor.Properties.Resources.eyeBrow2;
                 graph.DrawImage(eyeBrow2, tone.Width / 2 - 64, tone.Height / 2 - 50);
             }
             var mouth1 = SellaLor.Properties.Resources.mouth1;
@@ -509,10 +509,10 @@ namespace SellaLor
             }
             if (EyeBrow2IsSelected == true)
             {
-                var eyeBrow2 = SellaLor.Properties.Resources.imageedit_41_2099063873;
+                var eyeBrow2 = SellaLor.Properties.Resources.eyeBrow2;
                 graph.DrawImage(eyeBrow2, tone.Width / 2 - 64, tone.Height / 2 - 50);
             }
-            var mouth2 = SellaLor.Properties.Resources.imageedit_43_4063987429;
+            var mouth2 = SellaLor.Properties.Resources.mouth2OnFace;
             graph.DrawImage(mouth2, (tone.Width / 2 - 40), tone.Height / 2 + 40);
             graph.Dispose();
             pictureBox1.BackgroundImage?.Dispose();
@@ -563,7 +563,7 @@ namespace SellaLor
             }
             if (Mouth2Selected == true)
             {
-                var mouth2 = SellaLor.Properties.Resources.imageedit_43_4063987429;
+                var mouth2 = SellaLor.Properties.Resources.mouth2OnFace;
                 graph.DrawImage(mouth2, tone.Width / 2 - 40, tone.Height / 2 + 40);
             }
             var eyeBrow1 = SellaLor.Properties.Resources.eyeBrow1;
@@ -617,10 +617,10 @@ namespace SellaLor
             }
             if (Mouth2Selected == true)
             {
-                var mouth2 = SellaLor.Properties.Resources.imageedit_43_4063987429;
+                var mouth2 = SellaLor.Properties.Resources.mouth2OnFace;
                 graph.DrawImage(mouth2, tone.Width / 2 - 40, tone.Height / 2 + 40);
             }
-            var eyeBrow2 = SellaLor.Properties.Resources.imageedit_41_2099063873;
+            var eyeBrow2 = SellaLor.Properties.Resources.eyeBrow2;
             graph.DrawImage(eyeBrow2, tone.Width / 2 - 64, tone.Height / 2 - 50);
             graph.Dispose();
             pictureBox1.BackgroundImage?.Dispose();

@@ -220,9 +220,9 @@ namespace SellaLor.Properties {
         /// <summary>
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
-        internal static System.Drawing.Bitmap imageedit_41_2099063873 {
+        internal static System.Drawing.Bitmap eyeBrow2 {
             get {
-                object obj = ResourceManager.GetObject("imageedit_41_2099063873", resourceCulture);
+                object obj = ResourceManager.GetObject("eyeBrow2", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -230,9 +230,9 @@ namespace SellaLor.Properties {
         /// <summary>
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
-        internal static System.Drawing.Bitmap imageedit_43_4063987429 {
+        internal static System.Drawing.Bitmap mouth2OnFace {
             get {
-                object obj = ResourceManager.GetObject("imageedit_43_4063987429", resourceCulture);
+                object obj = ResourceManager.GetObject("mouth2OnFace", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }

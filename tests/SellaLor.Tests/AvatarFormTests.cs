@@ -20,13 +20,13 @@ namespace SellaLor.Tests
             { "nose1", new Point(165, 155) },
             { "nose2", new Point(140, 185) },
             { "mouth1", new Point(30, 210) },
-            { "imageedit_43_4063987429", new Point(150, 195) },
+            { "mouth2OnFace", new Point(150, 195) },
             { "eyeBrow1", new Point(150, 95) },
-            { "imageedit_41_2099063873", new Point(150, 101) },
+            { "eyeBrow2", new Point(150, 101) },
         };
 
         static readonly string[] FirstStyles = { "blueEyes", "nose1", "mouth1", "eyeBrow1" };
-        static readonly string[] SecondStyles = { "brownEyes", "nose2", "imageedit_43_4063987429", "imageedit_41_2099063873" };
+        static readonly string[] SecondStyles = { "brownEyes", "nose2", "mouth2OnFace", "eyeBrow2" };
 
         /// <summary>
         /// The avatar shows the face and exactly the given features: every other feature's spot
@@ -69,7 +69,7 @@ namespace SellaLor.Tests
             Press(avatar, "BrownEyesButton", "NoseButton2", "MouthButton2", "EyeBrowButton2");
             AssertAvatar(avatar, "face2", SecondStyles);
             Press(avatar, "BlueEyesButton");
-            AssertAvatar(avatar, "face2", "blueEyes", "nose2", "imageedit_43_4063987429", "imageedit_41_2099063873");
+            AssertAvatar(avatar, "face2", "blueEyes", "nose2", "mouth2OnFace", "eyeBrow2");
         }
 
         [Fact]
