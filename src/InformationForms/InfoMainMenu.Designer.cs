@@ -28,24 +28,24 @@ namespace SellaLor.InformationForms
         /// </summary>
         private void InitializeComponent()
         {
-            this.BackToAnimationButton = new System.Windows.Forms.Button();
+            this.BackToMainMenuButton = new System.Windows.Forms.Button();
             this.TitleLabelInfoForm = new System.Windows.Forms.Label();
             this.SuspendLayout();
             // 
-            // BackToAnimationButton
+            // BackToMainMenuButton
             // 
-            this.BackToAnimationButton.BackColor = System.Drawing.Color.Transparent;
-            this.BackToAnimationButton.BackgroundImage = global::SellaLor.Properties.Resources.PreviousArrow2;
-            this.BackToAnimationButton.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
-            this.BackToAnimationButton.FlatAppearance.BorderSize = 0;
-            this.BackToAnimationButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.BackToAnimationButton.Location = new System.Drawing.Point(12, 12);
-            this.BackToAnimationButton.Name = "BackToAnimationButton";
-            this.BackToAnimationButton.Size = new System.Drawing.Size(57, 35);
-            this.BackToAnimationButton.TabIndex = 1;
-            this.BackToAnimationButton.TextAlign = System.Drawing.ContentAlignment.BottomLeft;
-            this.BackToAnimationButton.UseVisualStyleBackColor = false;
-            this.BackToAnimationButton.Click += new System.EventHandler(this.BackToAnimationButton_Click);
+            this.BackToMainMenuButton.BackColor = System.Drawing.Color.Transparent;
+            this.BackToMainMenuButton.BackgroundImage = global::SellaLor.Properties.Resources.PreviousArrow2;
+            this.BackToMainMenuButton.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
+            this.BackToMainMenuButton.FlatAppearance.BorderSize = 0;
+            this.BackToMainMenuButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.BackToMainMenuButton.Location = new System.Drawing.Point(12, 12);
+            this.BackToMainMenuButton.Name = "BackToMainMenuButton";
+            this.BackToMainMenuButton.Size = new System.Drawing.Size(57, 35);
+            this.BackToMainMenuButton.TabIndex = 1;
+            this.BackToMainMenuButton.TextAlign = System.Drawing.ContentAlignment.BottomLeft;
+            this.BackToMainMenuButton.UseVisualStyleBackColor = false;
+            this.BackToMainMenuButton.Click += new System.EventHandler(this.BackToMainMenuButton_Click);
             // 
             // TitleLabelInfoForm
             // 
@@ -67,7 +67,7 @@ namespace SellaLor.InformationForms
             this.BackgroundImage = global::SellaLor.Properties.Resources.backgroundApp;
             this.ClientSize = new System.Drawing.Size(784, 461);
             this.Controls.Add(this.TitleLabelInfoForm);
-            this.Controls.Add(this.BackToAnimationButton);
+            this.Controls.Add(this.BackToMainMenuButton);
             this.MaximizeBox = false;
             this.Name = "InfoMainMenu";
             this.Text = "InfoMainMenu";
@@ -77,7 +77,7 @@ namespace SellaLor.InformationForms
 
         #endregion
 
-        private System.Windows.Forms.Button BackToAnimationButton;
+        private System.Windows.Forms.Button BackToMainMenuButton;
         private System.Windows.Forms.Label TitleLabelInfoForm;
     }
 }

@@ -10,7 +10,7 @@ namespace SellaLor.InformationForms
             InitializeComponent();
         }
 
-        private void BackToAnimationButton_Click(object sender, EventArgs e)
+        private void BackToMainMenuButton_Click(object sender, EventArgs e)
         {
             MainMenuForm frm = new MainMenuForm();
             frm.Show();

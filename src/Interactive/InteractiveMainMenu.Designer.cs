@@ -28,39 +28,39 @@ namespace SellaLor.Interactive
         /// </summary>
         private void InitializeComponent()
         {
-            this.BackToAnimationButton = new System.Windows.Forms.Button();
-            this.TitleLabelInfoForm = new System.Windows.Forms.Label();
+            this.BackToMainMenuButton = new System.Windows.Forms.Button();
+            this.TitleLabel = new System.Windows.Forms.Label();
             this.AvatarFormButton = new System.Windows.Forms.Button();
             this.RobotPuzzleButton = new System.Windows.Forms.Button();
             this.SuspendLayout();
             // 
-            // BackToAnimationButton
+            // BackToMainMenuButton
             // 
-            this.BackToAnimationButton.BackColor = System.Drawing.Color.Transparent;
-            this.BackToAnimationButton.BackgroundImage = global::SellaLor.Properties.Resources.PreviousArrow2;
-            this.BackToAnimationButton.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
-            this.BackToAnimationButton.FlatAppearance.BorderSize = 0;
-            this.BackToAnimationButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.BackToAnimationButton.Location = new System.Drawing.Point(12, 12);
-            this.BackToAnimationButton.Name = "BackToAnimationButton";
-            this.BackToAnimationButton.Size = new System.Drawing.Size(57, 35);
-            this.BackToAnimationButton.TabIndex = 1;
-            this.BackToAnimationButton.TextAlign = System.Drawing.ContentAlignment.BottomLeft;
-            this.BackToAnimationButton.UseVisualStyleBackColor = false;
-            this.BackToAnimationButton.Click += new System.EventHandler(this.BackToAnimationButton_Click);
+            this.BackToMainMenuButton.BackColor = System.Drawing.Color.Transparent;
+            this.BackToMainMenuButton.BackgroundImage = global::SellaLor.Properties.Resources.PreviousArrow2;
+            this.BackToMainMenuButton.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
+            this.BackToMainMenuButton.FlatAppearance.BorderSize = 0;
+            this.BackToMainMenuButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.BackToMainMenuButton.Location = new System.Drawing.Point(12, 12);
+            this.BackToMainMenuButton.Name = "BackToMainMenuButton";
+            this.BackToMainMenuButton.Size = new System.Drawing.Size(57, 35);
+            this.BackToMainMenuButton.TabIndex = 1;
+            this.BackToMainMenuButton.TextAlign = System.Drawing.ContentAlignment.BottomLeft;
+            this.BackToMainMenuButton.UseVisualStyleBackColor = false;
+            this.BackToMainMenuButton.Click += new System.EventHandler(this.BackToMainMenuButton_Click);
             // 
-            // TitleLabelInfoForm
+            // TitleLabel
             // 
-            this.TitleLabelInfoForm.BackColor = System.Drawing.Color.Transparent;
-            this.TitleLabelInfoForm.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.TitleLabelInfoForm.Font = new System.Drawing.Font("Segoe Script", 18F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.TitleLabelInfoForm.Location = new System.Drawing.Point(215, 63);
-            this.TitleLabelInfoForm.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.TitleLabelInfoForm.Name = "TitleLabelInfoForm";
-            this.TitleLabelInfoForm.Size = new System.Drawing.Size(312, 78);
-            this.TitleLabelInfoForm.TabIndex = 2;
-            this.TitleLabelInfoForm.Text = "Cuprins";
-            this.TitleLabelInfoForm.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.TitleLabel.BackColor = System.Drawing.Color.Transparent;
+            this.TitleLabel.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.TitleLabel.Font = new System.Drawing.Font("Segoe Script", 18F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.TitleLabel.Location = new System.Drawing.Point(215, 63);
+            this.TitleLabel.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.TitleLabel.Name = "TitleLabel";
+            this.TitleLabel.Size = new System.Drawing.Size(312, 78);
+            this.TitleLabel.TabIndex = 2;
+            this.TitleLabel.Text = "Cuprins";
+            this.TitleLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // AvatarFormButton
             // 
@@ -100,8 +100,8 @@ namespace SellaLor.Interactive
             this.ClientSize = new System.Drawing.Size(784, 461);
             this.Controls.Add(this.RobotPuzzleButton);
             this.Controls.Add(this.AvatarFormButton);
-            this.Controls.Add(this.TitleLabelInfoForm);
-            this.Controls.Add(this.BackToAnimationButton);
+            this.Controls.Add(this.TitleLabel);
+            this.Controls.Add(this.BackToMainMenuButton);
             this.MaximizeBox = false;
             this.Name = "InteractiveMainMenu";
             this.Text = "InteractiveMainMenu";
@@ -111,8 +111,8 @@ namespace SellaLor.Interactive
 
         #endregion
 
-        private System.Windows.Forms.Button BackToAnimationButton;
-        private System.Windows.Forms.Label TitleLabelInfoForm;
+        private System.Windows.Forms.Button BackToMainMenuButton;
+        private System.Windows.Forms.Label TitleLabel;
         private System.Windows.Forms.Button AvatarFormButton;
         private System.Windows.Forms.Button RobotPuzzleButton;
     }

@@ -12,9 +12,9 @@ namespace SellaLor.Interactive
         }
 
         /// <summary>
-        /// Despite its name, this button returns to a new main menu, not to the start animation.
+        /// Returns to a new main menu.
         /// </summary>
-        private void BackToAnimationButton_Click(object sender, EventArgs e)
+        private void BackToMainMenuButton_Click(object sender, EventArgs e)
         {
             MainMenuForm frm = new MainMenuForm();
             frm.Show();

@@ -98,7 +98,7 @@ namespace SellaLor.Tests
         public void GeneticsOpensTheContentsAndLeadsBack()
         {
             InfoMainMenu info = Click<InfoMainMenu>(Shown<MainMenuForm>(), "InformationButton");
-            Click<MainMenuForm>(info, "BackToAnimationButton");
+            Click<MainMenuForm>(info, "BackToMainMenuButton");
         }
 
         [Fact]
@@ -125,7 +125,7 @@ namespace SellaLor.Tests
         public void InteractiveMenuOpensFromTheMainMenuAndItsBackArrowLeadsBack()
         {
             InteractiveMainMenu interactive = Click<InteractiveMainMenu>(Shown<MainMenuForm>(), "AvatarButton");
-            Click<MainMenuForm>(interactive, "BackToAnimationButton");
+            Click<MainMenuForm>(interactive, "BackToMainMenuButton");
         }
 
         [Fact]
