@@ -31,7 +31,7 @@ namespace SellaLor
             this.BackToAnimationButton = new System.Windows.Forms.Button();
             this.TitleLabel = new System.Windows.Forms.Label();
             this.InformationButton = new System.Windows.Forms.Button();
-            this.AvatarButton = new System.Windows.Forms.Button();
+            this.InteractiveButton = new System.Windows.Forms.Button();
             this.GeneticHistoryButton = new System.Windows.Forms.Button();
             this.eLearningButton = new System.Windows.Forms.Button();
             this.ResearchProjectButton = new System.Windows.Forms.Button();
@@ -81,20 +81,20 @@ namespace SellaLor
             this.InformationButton.UseVisualStyleBackColor = false;
             this.InformationButton.Click += new System.EventHandler(this.InformationButton_Click);
             // 
-            // AvatarButton
+            // InteractiveButton
             // 
-            this.AvatarButton.BackColor = System.Drawing.Color.Transparent;
-            this.AvatarButton.FlatAppearance.BorderSize = 0;
-            this.AvatarButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.AvatarButton.Font = new System.Drawing.Font("Calibri", 13.8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.AvatarButton.Location = new System.Drawing.Point(66, 300);
-            this.AvatarButton.Name = "AvatarButton";
-            this.AvatarButton.Size = new System.Drawing.Size(215, 36);
-            this.AvatarButton.TabIndex = 3;
-            this.AvatarButton.Text = "Interactiv";
-            this.AvatarButton.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.AvatarButton.UseVisualStyleBackColor = false;
-            this.AvatarButton.Click += new System.EventHandler(this.AvatarButton_Click);
+            this.InteractiveButton.BackColor = System.Drawing.Color.Transparent;
+            this.InteractiveButton.FlatAppearance.BorderSize = 0;
+            this.InteractiveButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.InteractiveButton.Font = new System.Drawing.Font("Calibri", 13.8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.InteractiveButton.Location = new System.Drawing.Point(66, 300);
+            this.InteractiveButton.Name = "InteractiveButton";
+            this.InteractiveButton.Size = new System.Drawing.Size(215, 36);
+            this.InteractiveButton.TabIndex = 3;
+            this.InteractiveButton.Text = "Interactiv";
+            this.InteractiveButton.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.InteractiveButton.UseVisualStyleBackColor = false;
+            this.InteractiveButton.Click += new System.EventHandler(this.InteractiveButton_Click);
             // 
             // GeneticHistoryButton
             // 
@@ -167,7 +167,7 @@ namespace SellaLor
             this.Controls.Add(this.ResearchProjectButton);
             this.Controls.Add(this.eLearningButton);
             this.Controls.Add(this.GeneticHistoryButton);
-            this.Controls.Add(this.AvatarButton);
+            this.Controls.Add(this.InteractiveButton);
             this.Controls.Add(this.InformationButton);
             this.Controls.Add(this.TitleLabel);
             this.Controls.Add(this.BackToAnimationButton);
@@ -184,7 +184,7 @@ namespace SellaLor
         private System.Windows.Forms.Button BackToAnimationButton;
         private System.Windows.Forms.Label TitleLabel;
         private System.Windows.Forms.Button InformationButton;
-        private System.Windows.Forms.Button AvatarButton;
+        private System.Windows.Forms.Button InteractiveButton;
         private System.Windows.Forms.Button GeneticHistoryButton;
         private System.Windows.Forms.Button eLearningButton;
         private System.Windows.Forms.Button ResearchProjectButton;

@@ -40,7 +40,7 @@ namespace SellaLor
             this.Visible = false;
         }     
 
-        private void AvatarButton_Click(object sender, EventArgs e)
+        private void InteractiveButton_Click(object sender, EventArgs e)
         {
             this.Hide();
             InteractiveMainMenu frm = new InteractiveMainMenu();

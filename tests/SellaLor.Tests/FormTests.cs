@@ -124,7 +124,7 @@ namespace SellaLor.Tests
         [Fact]
         public void InteractiveMenuOpensFromTheMainMenuAndItsBackArrowLeadsBack()
         {
-            InteractiveMainMenu interactive = Click<InteractiveMainMenu>(Shown<MainMenuForm>(), "AvatarButton");
+            InteractiveMainMenu interactive = Click<InteractiveMainMenu>(Shown<MainMenuForm>(), "InteractiveButton");
             Click<MainMenuForm>(interactive, "BackToMainMenuButton");
         }
 
